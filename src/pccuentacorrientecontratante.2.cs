@@ -1,0 +1,398 @@
+using System;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Xml.Serialization;
+using System.Web.Services;
+using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   public partial class pccuentacorrientecontratante : GXDataArea, IRequiresSessionState
+   {
+      protected void standaloneStartupServer( )
+      {
+         context.wbGlbDoneStart = 1;
+         assign_properties_default( ) ;
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            Z36CuentaCorrienteId = (long)(context.localUtil.CToN( cgiGet( "Z36CuentaCorrienteId"), ",", "."));
+            Z57cSesionId = cgiGet( "Z57cSesionId");
+            Z37EntidadId = (long)(context.localUtil.CToN( cgiGet( "Z37EntidadId"), ",", "."));
+            n37EntidadId = ((0==A37EntidadId) ? true : false);
+            Z38EntidadCodIdentificador = cgiGet( "Z38EntidadCodIdentificador");
+            n38EntidadCodIdentificador = (String.IsNullOrEmpty(StringUtil.RTrim( A38EntidadCodIdentificador)) ? true : false);
+            Z39EntidadNombreCompleto = cgiGet( "Z39EntidadNombreCompleto");
+            n39EntidadNombreCompleto = (String.IsNullOrEmpty(StringUtil.RTrim( A39EntidadNombreCompleto)) ? true : false);
+            Z40CuentaCorrienteFecha = context.localUtil.CToD( cgiGet( "Z40CuentaCorrienteFecha"), 0);
+            n40CuentaCorrienteFecha = ((DateTime.MinValue==A40CuentaCorrienteFecha) ? true : false);
+            Z41CuentaCorrienteRol = (short)(context.localUtil.CToN( cgiGet( "Z41CuentaCorrienteRol"), ",", "."));
+            n41CuentaCorrienteRol = ((0==A41CuentaCorrienteRol) ? true : false);
+            Z42PlanCuentaCodigo = (int)(context.localUtil.CToN( cgiGet( "Z42PlanCuentaCodigo"), ",", "."));
+            n42PlanCuentaCodigo = ((0==A42PlanCuentaCodigo) ? true : false);
+            Z43PlanCuentaCodigoExtendido = cgiGet( "Z43PlanCuentaCodigoExtendido");
+            n43PlanCuentaCodigoExtendido = (String.IsNullOrEmpty(StringUtil.RTrim( A43PlanCuentaCodigoExtendido)) ? true : false);
+            Z44PlanCuentaDescripcion = cgiGet( "Z44PlanCuentaDescripcion");
+            n44PlanCuentaDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A44PlanCuentaDescripcion)) ? true : false);
+            Z45PlanCuentaImputable = StringUtil.StrToBool( cgiGet( "Z45PlanCuentaImputable"));
+            n45PlanCuentaImputable = ((false==A45PlanCuentaImputable) ? true : false);
+            Z46CuentaCorrienteGlosa = cgiGet( "Z46CuentaCorrienteGlosa");
+            n46CuentaCorrienteGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A46CuentaCorrienteGlosa)) ? true : false);
+            Z47CuentaCorrienteDebeHaber = (short)(context.localUtil.CToN( cgiGet( "Z47CuentaCorrienteDebeHaber"), ",", "."));
+            n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
+            Z48CuentaCorrienteDebe = context.localUtil.CToN( cgiGet( "Z48CuentaCorrienteDebe"), ",", ".");
+            n48CuentaCorrienteDebe = ((Convert.ToDecimal(0)==A48CuentaCorrienteDebe) ? true : false);
+            Z49CuentaCorrienteHaber = context.localUtil.CToN( cgiGet( "Z49CuentaCorrienteHaber"), ",", ".");
+            n49CuentaCorrienteHaber = ((Convert.ToDecimal(0)==A49CuentaCorrienteHaber) ? true : false);
+            Z50CuentaCorrienteSaldo = context.localUtil.CToN( cgiGet( "Z50CuentaCorrienteSaldo"), ",", ".");
+            n50CuentaCorrienteSaldo = ((Convert.ToDecimal(0)==A50CuentaCorrienteSaldo) ? true : false);
+            Z59cPlanPagoId = (long)(context.localUtil.CToN( cgiGet( "Z59cPlanPagoId"), ",", "."));
+            n59cPlanPagoId = ((0==A59cPlanPagoId) ? true : false);
+            Z60cPlanPagoDocumentadoFolio = cgiGet( "Z60cPlanPagoDocumentadoFolio");
+            n60cPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio)) ? true : false);
+            Z61cPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( "Z61cPlanPagoCuotas"), ",", "."));
+            n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
+            Z51CuentaCorrienteMonto = context.localUtil.CToN( cgiGet( "Z51CuentaCorrienteMonto"), ",", ".");
+            n51CuentaCorrienteMonto = ((Convert.ToDecimal(0)==A51CuentaCorrienteMonto) ? true : false);
+            Z52CuentaCorrienteComprobantePago = cgiGet( "Z52CuentaCorrienteComprobantePago");
+            n52CuentaCorrienteComprobantePago = (String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago)) ? true : false);
+            Z53MonedaOrigen = cgiGet( "Z53MonedaOrigen");
+            n53MonedaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen)) ? true : false);
+            Z54CuentaCorrienteTipoCambio = context.localUtil.CToN( cgiGet( "Z54CuentaCorrienteTipoCambio"), ",", ".");
+            n54CuentaCorrienteTipoCambio = ((Convert.ToDecimal(0)==A54CuentaCorrienteTipoCambio) ? true : false);
+            Z55CuentaCorrienteEntidadPAnio = (short)(context.localUtil.CToN( cgiGet( "Z55CuentaCorrienteEntidadPAnio"), ",", "."));
+            n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
+            Z56CuentaCorrienteEntidadPMes = (short)(context.localUtil.CToN( cgiGet( "Z56CuentaCorrienteEntidadPMes"), ",", "."));
+            n56CuentaCorrienteEntidadPMes = ((0==A56CuentaCorrienteEntidadPMes) ? true : false);
+            Z58PCConsultaContratanteFechaHora = context.localUtil.CToT( cgiGet( "Z58PCConsultaContratanteFechaHora"), 0);
+            IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+            IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+            Gx_mode = cgiGet( "Mode");
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEID");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteId_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A36CuentaCorrienteId = 0;
+               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+            }
+            else
+            {
+               A36CuentaCorrienteId = (long)(context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", "."));
+               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+            }
+            A57cSesionId = cgiGet( edtcSesionId_Internalname);
+            AssignAttri("", false, "A57cSesionId", A57cSesionId);
+            if ( (context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "ENTIDADID");
+               AnyError = 1;
+               GX_FocusControl = edtEntidadId_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A37EntidadId = 0;
+               n37EntidadId = false;
+               AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( (decimal)(A37EntidadId), 10, 0));
+            }
+            else
+            {
+               A37EntidadId = (long)(context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", "."));
+               n37EntidadId = false;
+               AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( (decimal)(A37EntidadId), 10, 0));
+            }
+            n37EntidadId = ((0==A37EntidadId) ? true : false);
+            A38EntidadCodIdentificador = cgiGet( edtEntidadCodIdentificador_Internalname);
+            n38EntidadCodIdentificador = false;
+            AssignAttri("", false, "A38EntidadCodIdentificador", A38EntidadCodIdentificador);
+            n38EntidadCodIdentificador = (String.IsNullOrEmpty(StringUtil.RTrim( A38EntidadCodIdentificador)) ? true : false);
+            A39EntidadNombreCompleto = cgiGet( edtEntidadNombreCompleto_Internalname);
+            n39EntidadNombreCompleto = false;
+            AssignAttri("", false, "A39EntidadNombreCompleto", A39EntidadNombreCompleto);
+            n39EntidadNombreCompleto = (String.IsNullOrEmpty(StringUtil.RTrim( A39EntidadNombreCompleto)) ? true : false);
+            if ( context.localUtil.VCDate( cgiGet( edtCuentaCorrienteFecha_Internalname), 2) == 0 )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Cuenta Corriente Fecha"}), 1, "CUENTACORRIENTEFECHA");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteFecha_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A40CuentaCorrienteFecha = DateTime.MinValue;
+               n40CuentaCorrienteFecha = false;
+               AssignAttri("", false, "A40CuentaCorrienteFecha", context.localUtil.Format(A40CuentaCorrienteFecha, "99/99/99"));
+            }
+            else
+            {
+               A40CuentaCorrienteFecha = context.localUtil.CToD( cgiGet( edtCuentaCorrienteFecha_Internalname), 2);
+               n40CuentaCorrienteFecha = false;
+               AssignAttri("", false, "A40CuentaCorrienteFecha", context.localUtil.Format(A40CuentaCorrienteFecha, "99/99/99"));
+            }
+            n40CuentaCorrienteFecha = ((DateTime.MinValue==A40CuentaCorrienteFecha) ? true : false);
+            cmbCuentaCorrienteRol.CurrentValue = cgiGet( cmbCuentaCorrienteRol_Internalname);
+            A41CuentaCorrienteRol = (short)(NumberUtil.Val( cgiGet( cmbCuentaCorrienteRol_Internalname), "."));
+            n41CuentaCorrienteRol = false;
+            AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+            n41CuentaCorrienteRol = ((0==A41CuentaCorrienteRol) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") > Convert.ToDecimal( 99999999 )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANCUENTACODIGO");
+               AnyError = 1;
+               GX_FocusControl = edtPlanCuentaCodigo_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A42PlanCuentaCodigo = 0;
+               n42PlanCuentaCodigo = false;
+               AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( (decimal)(A42PlanCuentaCodigo), 8, 0));
+            }
+            else
+            {
+               A42PlanCuentaCodigo = (int)(context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", "."));
+               n42PlanCuentaCodigo = false;
+               AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( (decimal)(A42PlanCuentaCodigo), 8, 0));
+            }
+            n42PlanCuentaCodigo = ((0==A42PlanCuentaCodigo) ? true : false);
+            A43PlanCuentaCodigoExtendido = cgiGet( edtPlanCuentaCodigoExtendido_Internalname);
+            n43PlanCuentaCodigoExtendido = false;
+            AssignAttri("", false, "A43PlanCuentaCodigoExtendido", A43PlanCuentaCodigoExtendido);
+            n43PlanCuentaCodigoExtendido = (String.IsNullOrEmpty(StringUtil.RTrim( A43PlanCuentaCodigoExtendido)) ? true : false);
+            A44PlanCuentaDescripcion = cgiGet( edtPlanCuentaDescripcion_Internalname);
+            n44PlanCuentaDescripcion = false;
+            AssignAttri("", false, "A44PlanCuentaDescripcion", A44PlanCuentaDescripcion);
+            n44PlanCuentaDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A44PlanCuentaDescripcion)) ? true : false);
+            A45PlanCuentaImputable = StringUtil.StrToBool( cgiGet( chkPlanCuentaImputable_Internalname));
+            n45PlanCuentaImputable = false;
+            AssignAttri("", false, "A45PlanCuentaImputable", A45PlanCuentaImputable);
+            n45PlanCuentaImputable = ((false==A45PlanCuentaImputable) ? true : false);
+            A46CuentaCorrienteGlosa = cgiGet( edtCuentaCorrienteGlosa_Internalname);
+            n46CuentaCorrienteGlosa = false;
+            AssignAttri("", false, "A46CuentaCorrienteGlosa", A46CuentaCorrienteGlosa);
+            n46CuentaCorrienteGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A46CuentaCorrienteGlosa)) ? true : false);
+            cmbCuentaCorrienteDebeHaber.CurrentValue = cgiGet( cmbCuentaCorrienteDebeHaber_Internalname);
+            A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cgiGet( cmbCuentaCorrienteDebeHaber_Internalname), "."));
+            n47CuentaCorrienteDebeHaber = false;
+            AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+            n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") > 9999999999999.99M ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEDEBE");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteDebe_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A48CuentaCorrienteDebe = 0;
+               n48CuentaCorrienteDebe = false;
+               AssignAttri("", false, "A48CuentaCorrienteDebe", StringUtil.LTrimStr( A48CuentaCorrienteDebe, 15, 2));
+            }
+            else
+            {
+               A48CuentaCorrienteDebe = context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".");
+               n48CuentaCorrienteDebe = false;
+               AssignAttri("", false, "A48CuentaCorrienteDebe", StringUtil.LTrimStr( A48CuentaCorrienteDebe, 15, 2));
+            }
+            n48CuentaCorrienteDebe = ((Convert.ToDecimal(0)==A48CuentaCorrienteDebe) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") > 9999999999999.99M ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEHABER");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteHaber_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A49CuentaCorrienteHaber = 0;
+               n49CuentaCorrienteHaber = false;
+               AssignAttri("", false, "A49CuentaCorrienteHaber", StringUtil.LTrimStr( A49CuentaCorrienteHaber, 15, 2));
+            }
+            else
+            {
+               A49CuentaCorrienteHaber = context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".");
+               n49CuentaCorrienteHaber = false;
+               AssignAttri("", false, "A49CuentaCorrienteHaber", StringUtil.LTrimStr( A49CuentaCorrienteHaber, 15, 2));
+            }
+            n49CuentaCorrienteHaber = ((Convert.ToDecimal(0)==A49CuentaCorrienteHaber) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") > 9999999999999.99M ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTESALDO");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteSaldo_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A50CuentaCorrienteSaldo = 0;
+               n50CuentaCorrienteSaldo = false;
+               AssignAttri("", false, "A50CuentaCorrienteSaldo", StringUtil.LTrimStr( A50CuentaCorrienteSaldo, 15, 2));
+            }
+            else
+            {
+               A50CuentaCorrienteSaldo = context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".");
+               n50CuentaCorrienteSaldo = false;
+               AssignAttri("", false, "A50CuentaCorrienteSaldo", StringUtil.LTrimStr( A50CuentaCorrienteSaldo, 15, 2));
+            }
+            n50CuentaCorrienteSaldo = ((Convert.ToDecimal(0)==A50CuentaCorrienteSaldo) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CPLANPAGOID");
+               AnyError = 1;
+               GX_FocusControl = edtcPlanPagoId_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A59cPlanPagoId = 0;
+               n59cPlanPagoId = false;
+               AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( (decimal)(A59cPlanPagoId), 10, 0));
+            }
+            else
+            {
+               A59cPlanPagoId = (long)(context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", "."));
+               n59cPlanPagoId = false;
+               AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( (decimal)(A59cPlanPagoId), 10, 0));
+            }
+            n59cPlanPagoId = ((0==A59cPlanPagoId) ? true : false);
+            A60cPlanPagoDocumentadoFolio = cgiGet( edtcPlanPagoDocumentadoFolio_Internalname);
+            n60cPlanPagoDocumentadoFolio = false;
+            AssignAttri("", false, "A60cPlanPagoDocumentadoFolio", A60cPlanPagoDocumentadoFolio);
+            n60cPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio)) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CPLANPAGOCUOTAS");
+               AnyError = 1;
+               GX_FocusControl = edtcPlanPagoCuotas_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A61cPlanPagoCuotas = 0;
+               n61cPlanPagoCuotas = false;
+               AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A61cPlanPagoCuotas), 4, 0));
+            }
+            else
+            {
+               A61cPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", "."));
+               n61cPlanPagoCuotas = false;
+               AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A61cPlanPagoCuotas), 4, 0));
+            }
+            n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") > 9999999999999.99M ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEMONTO");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteMonto_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A51CuentaCorrienteMonto = 0;
+               n51CuentaCorrienteMonto = false;
+               AssignAttri("", false, "A51CuentaCorrienteMonto", StringUtil.LTrimStr( A51CuentaCorrienteMonto, 15, 2));
+            }
+            else
+            {
+               A51CuentaCorrienteMonto = context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".");
+               n51CuentaCorrienteMonto = false;
+               AssignAttri("", false, "A51CuentaCorrienteMonto", StringUtil.LTrimStr( A51CuentaCorrienteMonto, 15, 2));
+            }
+            n51CuentaCorrienteMonto = ((Convert.ToDecimal(0)==A51CuentaCorrienteMonto) ? true : false);
+            A52CuentaCorrienteComprobantePago = cgiGet( edtCuentaCorrienteComprobantePago_Internalname);
+            n52CuentaCorrienteComprobantePago = false;
+            AssignAttri("", false, "A52CuentaCorrienteComprobantePago", A52CuentaCorrienteComprobantePago);
+            n52CuentaCorrienteComprobantePago = (String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago)) ? true : false);
+            A53MonedaOrigen = cgiGet( edtMonedaOrigen_Internalname);
+            n53MonedaOrigen = false;
+            AssignAttri("", false, "A53MonedaOrigen", A53MonedaOrigen);
+            n53MonedaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen)) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") > 9999999999999.99M ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTETIPOCAMBIO");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteTipoCambio_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A54CuentaCorrienteTipoCambio = 0;
+               n54CuentaCorrienteTipoCambio = false;
+               AssignAttri("", false, "A54CuentaCorrienteTipoCambio", StringUtil.LTrimStr( A54CuentaCorrienteTipoCambio, 15, 2));
+            }
+            else
+            {
+               A54CuentaCorrienteTipoCambio = context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".");
+               n54CuentaCorrienteTipoCambio = false;
+               AssignAttri("", false, "A54CuentaCorrienteTipoCambio", StringUtil.LTrimStr( A54CuentaCorrienteTipoCambio, 15, 2));
+            }
+            n54CuentaCorrienteTipoCambio = ((Convert.ToDecimal(0)==A54CuentaCorrienteTipoCambio) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEENTIDADPANIO");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteEntidadPAnio_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A55CuentaCorrienteEntidadPAnio = 0;
+               n55CuentaCorrienteEntidadPAnio = false;
+               AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0));
+            }
+            else
+            {
+               A55CuentaCorrienteEntidadPAnio = (short)(context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", "."));
+               n55CuentaCorrienteEntidadPAnio = false;
+               AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0));
+            }
+            n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEENTIDADPMES");
+               AnyError = 1;
+               GX_FocusControl = edtCuentaCorrienteEntidadPMes_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A56CuentaCorrienteEntidadPMes = 0;
+               n56CuentaCorrienteEntidadPMes = false;
+               AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0));
+            }
+            else
+            {
+               A56CuentaCorrienteEntidadPMes = (short)(context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", "."));
+               n56CuentaCorrienteEntidadPMes = false;
+               AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0));
+            }
+            n56CuentaCorrienteEntidadPMes = ((0==A56CuentaCorrienteEntidadPMes) ? true : false);
+            if ( context.localUtil.VCDateTime( cgiGet( edtPCConsultaContratanteFechaHora_Internalname), 2, 0) == 0 )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"PCConsulta Contratante Fecha Hora"}), 1, "PCCONSULTACONTRATANTEFECHAHORA");
+               AnyError = 1;
+               GX_FocusControl = edtPCConsultaContratanteFechaHora_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A58PCConsultaContratanteFechaHora = (DateTime)(DateTime.MinValue);
+               AssignAttri("", false, "A58PCConsultaContratanteFechaHora", context.localUtil.TToC( A58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "));
+            }
+            else
+            {
+               A58PCConsultaContratanteFechaHora = context.localUtil.CToT( cgiGet( edtPCConsultaContratanteFechaHora_Internalname));
+               AssignAttri("", false, "A58PCConsultaContratanteFechaHora", context.localUtil.TToC( A58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "));
+            }
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            standaloneNotModal( ) ;
+         }
+         else
+         {
+            standaloneNotModal( ) ;
+            if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 )
+            {
+               Gx_mode = "DSP";
+               AssignAttri("", false, "Gx_mode", Gx_mode);
+               A36CuentaCorrienteId = (long)(NumberUtil.Val( GetNextPar( ), "."));
+               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+               getEqualNoModal( ) ;
+               Gx_mode = "DSP";
+               AssignAttri("", false, "Gx_mode", Gx_mode);
+               disable_std_buttons_dsp( ) ;
+               standaloneModal( ) ;
+            }
+            else
+            {
+               Gx_mode = "INS";
+               AssignAttri("", false, "Gx_mode", Gx_mode);
+               standaloneModal( ) ;
+            }
+         }
+      }
+
+   }
+
+}
