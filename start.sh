@@ -5,7 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 top=$(pwd)
 run=$top/run
-packages="mono-runtime libmono-system-web4.0-cil libmono-system-data4.0-cil mono-fastcgi-server4 nginx-light postgresql"
+packages="mono-runtime libmono-system-web4.0-cil libmono-system-web-extensions4.0-cil libmono-system-configuration4.0-cil
+  libmono-system-data4.0-cil mono-fastcgi-server4 nginx-light postgresql curl"
 missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
   apt-get update -qq
@@ -15,7 +16,10 @@ dotnet build src/pccuentacorrientecontratante.csproj -nologo -v q
 
 cluster=$(pg_lsclusters -h | head -n 1)
 pg_ctlcluster $(echo "$cluster" | awk '{print $1, $2}') start 2>/dev/null || true
-until su postgres -c "psql -qAtc 'select 1'" >/dev/null 2>&1; do sleep 1; done
+for i in $(seq 1 60); do
+  su postgres -c "psql -qAtc 'select 1'" >/dev/null 2>&1 && break
+  sleep 1
+done
 su postgres -c "psql -qAt" <<'SQL' >/dev/null
 SELECT 'CREATE ROLE pccuentacorriente LOGIN PASSWORD ''pccuentacorriente''' WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'pccuentacorriente') \gexec
 SELECT 'CREATE DATABASE pccuentacorriente OWNER pccuentacorriente' WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = 'pccuentacorriente') \gexec
