@@ -15,7 +15,7 @@ fi
 dotnet build src/pccuentacorrientecontratante.csproj -nologo -v q
 
 cluster=$(pg_lsclusters -h | head -n 1)
-pg_ctlcluster $(echo "$cluster" | awk '{print $1, $2}') start 2>/dev/null || true
+pg_ctlcluster $(echo "$cluster" | awk '{print $1, $2}') start >/dev/null 2>&1 || true
 for i in $(seq 1 60); do
   su postgres -c "psql -qAtc 'select 1'" >/dev/null 2>&1 && break
   sleep 1
