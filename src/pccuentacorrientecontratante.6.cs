@@ -44,8 +44,6 @@ namespace GeneXus.Programs {
             return  ;
          }
          sEvt = cgiGet( "_EventName");
-         EvtGridId = cgiGet( "_EventGridId");
-         EvtRowId = cgiGet( "_EventRowId");
          if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
          {
             btn_enter( ) ;
