@@ -121,7 +121,7 @@ namespace GeneXus.Http
 
       /* Runs the public handler named in the event metadata: the posted values that its iparms name
          go into its attributes (a combo named with no field takes the next field's value), and the
-         answer is the JSON of what it assigned. */
+         answer is the JSON of what it assigned. A handler that the page does not have answers 404. */
       protected void dyncall( string handler )
       {
          InitializeDynEvents();
@@ -129,6 +129,9 @@ namespace GeneXus.Http
          {
             if ( !metadata.Contains("handler:'" + handler + "'") )
                continue;
+            MethodInfo method = GetType().GetMethod(handler);
+            if ( method == null )
+               break;
             string iparms = Regex.Match(metadata, @"iparms:\[(.*?)\]").Groups[1].Value;
             GXCombobox combo = null;
             foreach ( Match parm in Regex.Matches(iparms, @"\{av:'(\w+)'(?:,fld:'(\w+)')?") )
@@ -147,7 +150,7 @@ namespace GeneXus.Http
                combo = null;
                field.SetValue(this, FromPosted(posted, field.FieldType));
             }
-            GetType().GetMethod(handler).Invoke(this, null);
+            method.Invoke(this, null);
             enableOutput();
             AddString(context.getJSONResponse());
             return;

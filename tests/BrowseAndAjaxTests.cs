@@ -75,6 +75,8 @@ namespace PageTests
          values = await ValidId("8", "UPD");
          Assert.Equal("INS", values.GetProperty("Gx_mode").GetString());
          Assert.Equal("", values.GetProperty("A57cSesionId").GetString());
+         var missing = await browser.Post("?dyncall,Valid_Cuentacorrientefecha", Id("7"));
+         Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);
       }
 
       [Fact]
