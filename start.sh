@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Installs what is missing, builds the page and starts PostgreSQL (with the schema), the FastCGI
-# server and nginx; then prints the page's URL.
+# server and nginx; then prints the page's URL once the page answers, and fails where it does not.
 set -euo pipefail
 cd "$(dirname "$0")"
 top=$(pwd)
@@ -59,4 +59,5 @@ for i in $(seq 1 60); do
   curl -fs -o /dev/null "$url" && break
   sleep 1
 done
+curl -fs -o /dev/null "$url"
 echo "$url"
