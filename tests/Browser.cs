@@ -98,11 +98,14 @@ namespace PageTests
       static readonly string connectionString = XDocument.Load("../../../../src/web.config").Descendants("add")
          .First(e => (string)e.Attribute("name") == "Default").Attribute("connectionString").Value;
 
-      public static object Scalar(string sql)
+      /// <summary>Runs sql with values as its parameters @p1, @p2, ...</summary>
+      public static object Scalar(string sql, params object[] values)
       {
          using var connection = new NpgsqlConnection(connectionString);
          connection.Open();
          using var cmd = new NpgsqlCommand(sql, connection);
+         for (int i = 0; i < values.Length; i++)
+            cmd.Parameters.AddWithValue("p" + (i + 1), values[i]);
          return cmd.ExecuteScalar();
       }
 
@@ -110,7 +113,7 @@ namespace PageTests
       {
          Scalar("DELETE FROM PCCuentaCorrienteContratante");
          foreach (long id in ids)
-            Scalar($"INSERT INTO PCCuentaCorrienteContratante(CuentaCorrienteId, cSesionId, CuentaCorrienteRol, CuentaCorrienteDebeHaber, CuentaCorrienteMonto, CuentaCorrienteFecha, PCConsultaContratanteFechaHora) VALUES({id}, 'S{id}', 2, 1, {id}.50, '2024-03-15', '2024-03-15 10:20:30.123')");
+            Scalar("INSERT INTO PCCuentaCorrienteContratante(CuentaCorrienteId, cSesionId, CuentaCorrienteRol, CuentaCorrienteDebeHaber, CuentaCorrienteMonto, CuentaCorrienteFecha, PCConsultaContratanteFechaHora) VALUES(@p1, @p2, 2, 1, @p3, '2024-03-15', '2024-03-15 10:20:30.123')", id, "S" + id, id + 0.50m);
       }
    }
 }
