@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 			while ( idxLst <= Form.Jscriptsrc.Count )
 			{
 				context.AddJavascriptSource(StringUtil.RTrim( ((string)Form.Jscriptsrc.Item(idxLst))),"?202141923594517", true, true);
-				idxLst = (int)(idxLst+1);
+				idxLst = idxLst+1;
 			}
 			if ( ! outputEnabled )
 			{
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
 			Form.Headerrawhtml = "";
 			Form.Background = "";
 			Form.Textcolor = 0;
-			Form.Backcolor = (int)(0xFFFFFF) ;
+			Form.Backcolor = 0xFFFFFF ;
 			Form.Caption = "PCCuenta Corriente Contratante";
 			bttBtn_delete_Enabled = 1;
 			bttBtn_delete_Visible = 1;

@@ -213,8 +213,7 @@ namespace GeneXus.Programs {
 		public override short ExecuteStartEvent( )
 		{
 			standaloneStartup( ) ;
-			gxajaxcallmode = (short)(isAjaxCallMode( ) ? 1 : 0);
-			return gxajaxcallmode ;
+			return (short)(isAjaxCallMode( ) ? 1 : 0) ;
 		}
 
 		public override void RenderHtmlContent( )
@@ -352,7 +351,7 @@ namespace GeneXus.Programs {
 			n56CuentaCorrienteEntidadPMes = false;
 			AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0));
 			n56CuentaCorrienteEntidadPMes = ((0==A56CuentaCorrienteEntidadPMes) ? true : false);
-			A58PCConsultaContratanteFechaHora = (DateTime)(DateTime.MinValue);
+			A58PCConsultaContratanteFechaHora = DateTime.MinValue;
 			AssignAttri("", false, "A58PCConsultaContratanteFechaHora", context.localUtil.TToC( A58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "));
 			Z57cSesionId = "";
 			Z37EntidadId = 0;
@@ -378,7 +377,7 @@ namespace GeneXus.Programs {
 			Z54CuentaCorrienteTipoCambio = 0;
 			Z55CuentaCorrienteEntidadPAnio = 0;
 			Z56CuentaCorrienteEntidadPMes = 0;
-			Z58PCConsultaContratanteFechaHora = (DateTime)(DateTime.MinValue);
+			Z58PCConsultaContratanteFechaHora = DateTime.MinValue;
 		}
 	}
 }

@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
                GX_FocusControl = edtPCConsultaContratanteFechaHora_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A58PCConsultaContratanteFechaHora = (DateTime)(DateTime.MinValue);
+               A58PCConsultaContratanteFechaHora = DateTime.MinValue;
                AssignAttri("", false, "A58PCConsultaContratanteFechaHora", context.localUtil.TToC( A58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "));
             }
             else

@@ -30,9 +30,9 @@ namespace GeneXus.Programs {
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
-         dsSC3 = (GeneXus.Data.IGxDataStore)context.GetDataStore("SC3");
-         dsSOF = (GeneXus.Data.IGxDataStore)context.GetDataStore("SOF");
-         dsDefault = (GeneXus.Data.IGxDataStore)context.GetDataStore("Default");
+         dsSC3 = context.GetDataStore("SC3");
+         dsSOF = context.GetDataStore("SOF");
+         dsDefault = context.GetDataStore("Default");
          IsMain = true ;
          context.SetDefaultTheme("WorkWithPlusTheme");
       }
@@ -97,8 +97,7 @@ namespace GeneXus.Programs {
          // rendering.
          if ( ! ( ( GxWebError != 0 ) || isAjaxCallMode( ) ) )
          {
-            IGxMasterPage wwpbaseobjects_workwithplusmasterpage_Masterpageobj = new GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage(context) ;
-            MasterPageObj = (GeneXus.Http.GXMasterPage)wwpbaseobjects_workwithplusmasterpage_Masterpageobj;
+            MasterPageObj = new GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage(context) ;
             // The page must be registered as the master page's data area before the master page
             // executes, because the master page renders it in place.
             MasterPageObj.setDataArea(this,false);
@@ -219,7 +218,7 @@ namespace GeneXus.Programs {
          // encryption key encrypted with the server key.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
          {
-            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", System.DateTime.MinValue, "", (short)(0));
+            context.SetCookie( "GX_SESSION_ID", Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", System.DateTime.MinValue, "", 0);
          }
          // GXKey is always taken from the cookie by decrypting with the server key, so it matches
          // the value stored when the cookie was created.
@@ -253,8 +252,8 @@ namespace GeneXus.Programs {
          // Clears the redirect target and the return and handled flags so that nothing from
          // earlier processing leaks into this request.
          context.wjLoc = "" ;
-         context.nUserReturn = (short)(0) ;
-         context.wbHandled = (short)(0) ;
+         context.nUserReturn = 0 ;
+         context.wbHandled = 0 ;
          // Initial focus goes to the entry id field, and the choice is also sent to the client.
          GX_FocusControl = edtCuentaCorrienteId_Internalname ;
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
@@ -346,10 +345,6 @@ namespace GeneXus.Programs {
       /// 1 when Ajax validation fails.
       /// </summary>
       private short GxWebError ;
-      /// <summary>
-      /// Receives the result of SetCookie when the session cookie is created.
-      /// </summary>
-      private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
       private short AnyError ;
@@ -375,7 +370,6 @@ namespace GeneXus.Programs {
       private short RcdFound7 ;
       private short nIsDirty_7 ;
       private short Gx_BScreen ;
-      private short gxajaxcallmode ;
       /// <summary>
       /// ZZ-prefixed fields are a third copy of the same attributes, alongside the A and Z copies.
       /// </summary>

@@ -326,12 +326,7 @@ namespace GeneXus.Http
       public abstract String GetPgmdesc( );
    }
 
-   public interface IGxMasterPage
-   {
-      void setDataArea( GXDataArea dataArea, bool isSpa );
-   }
-
-   public abstract class GXMasterPage : GXHttpHandler, IGxMasterPage
+   public abstract class GXMasterPage : GXHttpHandler
    {
       protected GXDataArea dataArea;
 
