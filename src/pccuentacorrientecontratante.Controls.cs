@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 		protected void InitAll057( )
 		{
 			A36CuentaCorrienteId = 0;
-			AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+			AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
 			InitializeNonKey057( ) ;
 		}
 
@@ -193,9 +193,9 @@ namespace GeneXus.Programs
 			cmbCuentaCorrienteRol.addItem("5", "Reasegurador", 0);
 			if ( cmbCuentaCorrienteRol.ItemCount > 0 )
 			{
-				A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0))), "."));
+				A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.getValidValue(StringUtil.Trim( StringUtil.Str( A41CuentaCorrienteRol, 1, 0))), "."));
 				n41CuentaCorrienteRol = false;
-				AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+				AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
 			}
 			chkPlanCuentaImputable.Name = "PLANCUENTAIMPUTABLE";
 			chkPlanCuentaImputable.WebTags = "";
@@ -212,16 +212,16 @@ namespace GeneXus.Programs
 			cmbCuentaCorrienteDebeHaber.addItem("3", "No Aplica", 0);
 			if ( cmbCuentaCorrienteDebeHaber.ItemCount > 0 )
 			{
-				A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0))), "."));
+				A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.getValidValue(StringUtil.Trim( StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0))), "."));
 				n47CuentaCorrienteDebeHaber = false;
-				AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+				AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
 			}
 		}
 
 		protected void AfterKeyLoadScreen( )
 		{
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			getEqualNoModal( ) ;
 			GX_FocusControl = edtcSesionId_Internalname;
 			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
@@ -254,11 +254,11 @@ namespace GeneXus.Programs
 			n47CuentaCorrienteDebeHaber = false;
 			A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.CurrentValue, "."));
 			n47CuentaCorrienteDebeHaber = false;
-			cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0);
+			cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0);
 			n41CuentaCorrienteRol = false;
 			A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.CurrentValue, "."));
 			n41CuentaCorrienteRol = false;
-			cmbCuentaCorrienteRol.CurrentValue = StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0);
+			cmbCuentaCorrienteRol.CurrentValue = StringUtil.Str( A41CuentaCorrienteRol, 1, 0);
 			context.wbHandled = 1;
 			AfterKeyLoadScreen( ) ;
 			Draw( ) ;
@@ -266,84 +266,84 @@ namespace GeneXus.Programs
 			dynload_actions( ) ;
 			if ( cmbCuentaCorrienteRol.ItemCount > 0 )
 			{
-				A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0))), "."));
+				A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.getValidValue(StringUtil.Trim( StringUtil.Str( A41CuentaCorrienteRol, 1, 0))), "."));
 				n41CuentaCorrienteRol = false;
-				cmbCuentaCorrienteRol.CurrentValue = StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0);
+				cmbCuentaCorrienteRol.CurrentValue = StringUtil.Str( A41CuentaCorrienteRol, 1, 0);
 			}
 			if ( context.isAjaxRequest( ) )
 			{
-				cmbCuentaCorrienteRol.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+				cmbCuentaCorrienteRol.CurrentValue = StringUtil.Trim( StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
 			}
 			A45PlanCuentaImputable = StringUtil.StrToBool( StringUtil.BoolToStr( A45PlanCuentaImputable));
 			n45PlanCuentaImputable = false;
 			if ( cmbCuentaCorrienteDebeHaber.ItemCount > 0 )
 			{
-				A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0))), "."));
+				A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.getValidValue(StringUtil.Trim( StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0))), "."));
 				n47CuentaCorrienteDebeHaber = false;
-				cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0);
+				cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0);
 			}
 			if ( context.isAjaxRequest( ) )
 			{
-				cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+				cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Trim( StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
 			}
 			AssignAttri("", false, "A57cSesionId", A57cSesionId);
-			AssignAttri("", false, "A37EntidadId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A37EntidadId), 10, 0, ".", "")));
+			AssignAttri("", false, "A37EntidadId", StringUtil.LTrim( StringUtil.NToC( A37EntidadId, 10, 0, ".", "")));
 			AssignAttri("", false, "A38EntidadCodIdentificador", A38EntidadCodIdentificador);
 			AssignAttri("", false, "A39EntidadNombreCompleto", A39EntidadNombreCompleto);
 			AssignAttri("", false, "A40CuentaCorrienteFecha", context.localUtil.Format(A40CuentaCorrienteFecha, "99/99/99"));
-			AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.LTrim( StringUtil.NToC( (decimal)(A41CuentaCorrienteRol), 1, 0, ".", "")));
-			cmbCuentaCorrienteRol.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+			AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.LTrim( StringUtil.NToC( A41CuentaCorrienteRol, 1, 0, ".", "")));
+			cmbCuentaCorrienteRol.CurrentValue = StringUtil.Trim( StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
 			AssignProp("", false, cmbCuentaCorrienteRol_Internalname, "Values", cmbCuentaCorrienteRol.ToJavascriptSource(), true);
-			AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(A42PlanCuentaCodigo), 8, 0, ".", "")));
+			AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrim( StringUtil.NToC( A42PlanCuentaCodigo, 8, 0, ".", "")));
 			AssignAttri("", false, "A43PlanCuentaCodigoExtendido", StringUtil.RTrim( A43PlanCuentaCodigoExtendido));
 			AssignAttri("", false, "A44PlanCuentaDescripcion", A44PlanCuentaDescripcion);
 			AssignAttri("", false, "A45PlanCuentaImputable", A45PlanCuentaImputable);
 			AssignAttri("", false, "A46CuentaCorrienteGlosa", A46CuentaCorrienteGlosa);
-			AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.LTrim( StringUtil.NToC( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0, ".", "")));
-			cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+			AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.LTrim( StringUtil.NToC( A47CuentaCorrienteDebeHaber, 1, 0, ".", "")));
+			cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Trim( StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
 			AssignProp("", false, cmbCuentaCorrienteDebeHaber_Internalname, "Values", cmbCuentaCorrienteDebeHaber.ToJavascriptSource(), true);
 			AssignAttri("", false, "A48CuentaCorrienteDebe", StringUtil.LTrim( StringUtil.NToC( A48CuentaCorrienteDebe, 15, 2, ".", "")));
 			AssignAttri("", false, "A49CuentaCorrienteHaber", StringUtil.LTrim( StringUtil.NToC( A49CuentaCorrienteHaber, 15, 2, ".", "")));
 			AssignAttri("", false, "A50CuentaCorrienteSaldo", StringUtil.LTrim( StringUtil.NToC( A50CuentaCorrienteSaldo, 15, 2, ".", "")));
-			AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A59cPlanPagoId), 10, 0, ".", "")));
+			AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrim( StringUtil.NToC( A59cPlanPagoId, 10, 0, ".", "")));
 			AssignAttri("", false, "A60cPlanPagoDocumentadoFolio", A60cPlanPagoDocumentadoFolio);
-			AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A61cPlanPagoCuotas), 4, 0, ".", "")));
+			AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( A61cPlanPagoCuotas, 4, 0, ".", "")));
 			AssignAttri("", false, "A51CuentaCorrienteMonto", StringUtil.LTrim( StringUtil.NToC( A51CuentaCorrienteMonto, 15, 2, ".", "")));
 			AssignAttri("", false, "A52CuentaCorrienteComprobantePago", A52CuentaCorrienteComprobantePago);
 			AssignAttri("", false, "A53MonedaOrigen", A53MonedaOrigen);
 			AssignAttri("", false, "A54CuentaCorrienteTipoCambio", StringUtil.LTrim( StringUtil.NToC( A54CuentaCorrienteTipoCambio, 15, 2, ".", "")));
-			AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrim( StringUtil.NToC( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0, ".", "")));
-			AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0, ".", "")));
+			AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrim( StringUtil.NToC( A55CuentaCorrienteEntidadPAnio, 4, 0, ".", "")));
+			AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrim( StringUtil.NToC( A56CuentaCorrienteEntidadPMes, 4, 0, ".", "")));
 			AssignAttri("", false, "A58PCConsultaContratanteFechaHora", context.localUtil.TToC( A58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "));
 			AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
-			GxWebStd.gx_hidden_field( context, "Z36CuentaCorrienteId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z36CuentaCorrienteId), 10, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z36CuentaCorrienteId", StringUtil.LTrim( StringUtil.NToC( Z36CuentaCorrienteId, 10, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z57cSesionId", Z57cSesionId);
-			GxWebStd.gx_hidden_field( context, "Z37EntidadId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z37EntidadId), 10, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z37EntidadId", StringUtil.LTrim( StringUtil.NToC( Z37EntidadId, 10, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z38EntidadCodIdentificador", Z38EntidadCodIdentificador);
 			GxWebStd.gx_hidden_field( context, "Z39EntidadNombreCompleto", Z39EntidadNombreCompleto);
 			GxWebStd.gx_hidden_field( context, "Z40CuentaCorrienteFecha", context.localUtil.Format(Z40CuentaCorrienteFecha, "99/99/99"));
-			GxWebStd.gx_hidden_field( context, "Z41CuentaCorrienteRol", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z41CuentaCorrienteRol), 1, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z42PlanCuentaCodigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z42PlanCuentaCodigo), 8, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z41CuentaCorrienteRol", StringUtil.LTrim( StringUtil.NToC( Z41CuentaCorrienteRol, 1, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z42PlanCuentaCodigo", StringUtil.LTrim( StringUtil.NToC( Z42PlanCuentaCodigo, 8, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z43PlanCuentaCodigoExtendido", StringUtil.RTrim( Z43PlanCuentaCodigoExtendido));
 			GxWebStd.gx_hidden_field( context, "Z44PlanCuentaDescripcion", Z44PlanCuentaDescripcion);
 			GxWebStd.gx_hidden_field( context, "Z45PlanCuentaImputable", StringUtil.BoolToStr( Z45PlanCuentaImputable));
 			GxWebStd.gx_hidden_field( context, "Z46CuentaCorrienteGlosa", Z46CuentaCorrienteGlosa);
-			GxWebStd.gx_hidden_field( context, "Z47CuentaCorrienteDebeHaber", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z47CuentaCorrienteDebeHaber), 1, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z47CuentaCorrienteDebeHaber", StringUtil.LTrim( StringUtil.NToC( Z47CuentaCorrienteDebeHaber, 1, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z48CuentaCorrienteDebe", StringUtil.LTrim( StringUtil.NToC( Z48CuentaCorrienteDebe, 15, 2, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z49CuentaCorrienteHaber", StringUtil.LTrim( StringUtil.NToC( Z49CuentaCorrienteHaber, 15, 2, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z50CuentaCorrienteSaldo", StringUtil.LTrim( StringUtil.NToC( Z50CuentaCorrienteSaldo, 15, 2, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z59cPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z59cPlanPagoId), 10, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z59cPlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z59cPlanPagoId, 10, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z60cPlanPagoDocumentadoFolio", Z60cPlanPagoDocumentadoFolio);
-			GxWebStd.gx_hidden_field( context, "Z61cPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z61cPlanPagoCuotas), 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z61cPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( Z61cPlanPagoCuotas, 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z51CuentaCorrienteMonto", StringUtil.LTrim( StringUtil.NToC( Z51CuentaCorrienteMonto, 15, 2, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z52CuentaCorrienteComprobantePago", Z52CuentaCorrienteComprobantePago);
 			GxWebStd.gx_hidden_field( context, "Z53MonedaOrigen", Z53MonedaOrigen);
 			GxWebStd.gx_hidden_field( context, "Z54CuentaCorrienteTipoCambio", StringUtil.LTrim( StringUtil.NToC( Z54CuentaCorrienteTipoCambio, 15, 2, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z55CuentaCorrienteEntidadPAnio", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z55CuentaCorrienteEntidadPAnio), 4, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "Z56CuentaCorrienteEntidadPMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z56CuentaCorrienteEntidadPMes), 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z55CuentaCorrienteEntidadPAnio", StringUtil.LTrim( StringUtil.NToC( Z55CuentaCorrienteEntidadPAnio, 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z56CuentaCorrienteEntidadPMes", StringUtil.LTrim( StringUtil.NToC( Z56CuentaCorrienteEntidadPMes, 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z58PCConsultaContratanteFechaHora", context.localUtil.TToC( Z58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "));
-			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
-			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+			AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
+			AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
 			SendCloseFormHiddens( ) ;
 		}
 

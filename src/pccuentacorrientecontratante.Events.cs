@@ -29,9 +29,9 @@ namespace GeneXus.Programs {
       protected void standaloneModal( )
       {
          bttBtn_delete_Enabled = (IsIns( ) ? 0 : 1);
-         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          bttBtn_enter_Enabled = (IsDsp( ) ? 0 : 1);
-         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
       }
 
       /// <summary>
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
          if ( IsIns( ) )
          {
             bttBtn_delete_Enabled = 0;
-            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          }
          if ( IsDsp( ) )
          {
@@ -174,9 +174,9 @@ namespace GeneXus.Programs {
          bttBtn_last_Visible = 0;
          bttBtn_select_Visible = 0;
          bttBtn_enter_Visible = 0;
-         AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_enter_Visible, 5, 0), true);
          bttBtn_delete_Visible = 0;
-         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
       }
 
       protected void enableDisable( )
@@ -207,31 +207,31 @@ namespace GeneXus.Programs {
          GxWebStd.gx_button_ctrl( context, bttBtn_next_Internalname, "NEXT", "Siguiente", bttBtn_next_Visible, 1);
          GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, "LAST", "Último", bttBtn_last_Visible, 1);
          GxWebStd.gx_button_ctrl( context, bttBtn_select_Internalname, "SELECT", "Seleccionar", bttBtn_select_Visible, 1);
-         GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteId_Internalname, "Cuenta Corriente Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A36CuentaCorrienteId), 10, 0, ",", "")), edtCuentaCorrienteId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteId_Internalname, "Cuenta Corriente Id", StringUtil.LTrim( StringUtil.NToC( A36CuentaCorrienteId, 10, 0, ",", "")), edtCuentaCorrienteId_Enabled);
          GxWebStd.gx_single_line_edit( context, edtcSesionId_Internalname, "c Sesion Id", A57cSesionId, edtcSesionId_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtEntidadId_Internalname, "Entidad Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A37EntidadId), 10, 0, ",", "")), edtEntidadId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtEntidadId_Internalname, "Entidad Id", StringUtil.LTrim( StringUtil.NToC( A37EntidadId, 10, 0, ",", "")), edtEntidadId_Enabled);
          GxWebStd.gx_single_line_edit( context, edtEntidadCodIdentificador_Internalname, "Entidad Cod Identificador", A38EntidadCodIdentificador, edtEntidadCodIdentificador_Enabled);
          GxWebStd.gx_single_line_edit( context, edtEntidadNombreCompleto_Internalname, "Entidad Nombre Completo", A39EntidadNombreCompleto, edtEntidadNombreCompleto_Enabled);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteFecha_Internalname, "Cuenta Corriente Fecha", context.localUtil.Format(A40CuentaCorrienteFecha, "99/99/99"), edtCuentaCorrienteFecha_Enabled);
-         GxWebStd.gx_combobox_ctrl( context, cmbCuentaCorrienteRol, cmbCuentaCorrienteRol_Internalname, "Cuenta Corriente Rol", StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
-         GxWebStd.gx_single_line_edit( context, edtPlanCuentaCodigo_Internalname, "Plan Cuenta Codigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(A42PlanCuentaCodigo), 8, 0, ",", "")), edtPlanCuentaCodigo_Enabled);
+         GxWebStd.gx_combobox_ctrl( context, cmbCuentaCorrienteRol, cmbCuentaCorrienteRol_Internalname, "Cuenta Corriente Rol", StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
+         GxWebStd.gx_single_line_edit( context, edtPlanCuentaCodigo_Internalname, "Plan Cuenta Codigo", StringUtil.LTrim( StringUtil.NToC( A42PlanCuentaCodigo, 8, 0, ",", "")), edtPlanCuentaCodigo_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPlanCuentaCodigoExtendido_Internalname, "Plan Cuenta Codigo Extendido", StringUtil.RTrim( A43PlanCuentaCodigoExtendido), edtPlanCuentaCodigoExtendido_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPlanCuentaDescripcion_Internalname, "Plan Cuenta Descripcion", A44PlanCuentaDescripcion, edtPlanCuentaDescripcion_Enabled);
          GxWebStd.gx_checkbox_ctrl( context, chkPlanCuentaImputable, chkPlanCuentaImputable_Internalname, "Plan Cuenta Imputable", A45PlanCuentaImputable);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteGlosa_Internalname, "Cuenta Corriente Glosa", A46CuentaCorrienteGlosa, edtCuentaCorrienteGlosa_Enabled);
-         GxWebStd.gx_combobox_ctrl( context, cmbCuentaCorrienteDebeHaber, cmbCuentaCorrienteDebeHaber_Internalname, "Cuenta Corriente Debe Haber", StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+         GxWebStd.gx_combobox_ctrl( context, cmbCuentaCorrienteDebeHaber, cmbCuentaCorrienteDebeHaber_Internalname, "Cuenta Corriente Debe Haber", StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteDebe_Internalname, "Cuenta Corriente Debe", StringUtil.LTrim( StringUtil.NToC( A48CuentaCorrienteDebe, 15, 2, ",", "")), edtCuentaCorrienteDebe_Enabled);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteHaber_Internalname, "Cuenta Corriente Haber", StringUtil.LTrim( StringUtil.NToC( A49CuentaCorrienteHaber, 15, 2, ",", "")), edtCuentaCorrienteHaber_Enabled);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteSaldo_Internalname, "Cuenta Corriente Saldo", StringUtil.LTrim( StringUtil.NToC( A50CuentaCorrienteSaldo, 15, 2, ",", "")), edtCuentaCorrienteSaldo_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtcPlanPagoId_Internalname, "c Plan Pago Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A59cPlanPagoId), 10, 0, ",", "")), edtcPlanPagoId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtcPlanPagoId_Internalname, "c Plan Pago Id", StringUtil.LTrim( StringUtil.NToC( A59cPlanPagoId, 10, 0, ",", "")), edtcPlanPagoId_Enabled);
          GxWebStd.gx_single_line_edit( context, edtcPlanPagoDocumentadoFolio_Internalname, "c Plan Pago Documentado Folio", A60cPlanPagoDocumentadoFolio, edtcPlanPagoDocumentadoFolio_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtcPlanPagoCuotas_Internalname, "c Plan Pago Cuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A61cPlanPagoCuotas), 4, 0, ",", "")), edtcPlanPagoCuotas_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtcPlanPagoCuotas_Internalname, "c Plan Pago Cuotas", StringUtil.LTrim( StringUtil.NToC( A61cPlanPagoCuotas, 4, 0, ",", "")), edtcPlanPagoCuotas_Enabled);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteMonto_Internalname, "Cuenta Corriente Monto", StringUtil.LTrim( StringUtil.NToC( A51CuentaCorrienteMonto, 15, 2, ",", "")), edtCuentaCorrienteMonto_Enabled);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteComprobantePago_Internalname, "Cuenta Corriente Comprobante Pago", A52CuentaCorrienteComprobantePago, edtCuentaCorrienteComprobantePago_Enabled);
          GxWebStd.gx_single_line_edit( context, edtMonedaOrigen_Internalname, "Moneda Origen", A53MonedaOrigen, edtMonedaOrigen_Enabled);
          GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteTipoCambio_Internalname, "Cuenta Corriente Tipo Cambio", StringUtil.LTrim( StringUtil.NToC( A54CuentaCorrienteTipoCambio, 15, 2, ",", "")), edtCuentaCorrienteTipoCambio_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteEntidadPAnio_Internalname, "Cuenta Corriente Entidad PAnio", StringUtil.LTrim( StringUtil.NToC( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0, ",", "")), edtCuentaCorrienteEntidadPAnio_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteEntidadPMes_Internalname, "Cuenta Corriente Entidad PMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0, ",", "")), edtCuentaCorrienteEntidadPMes_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteEntidadPAnio_Internalname, "Cuenta Corriente Entidad PAnio", StringUtil.LTrim( StringUtil.NToC( A55CuentaCorrienteEntidadPAnio, 4, 0, ",", "")), edtCuentaCorrienteEntidadPAnio_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtCuentaCorrienteEntidadPMes_Internalname, "Cuenta Corriente Entidad PMes", StringUtil.LTrim( StringUtil.NToC( A56CuentaCorrienteEntidadPMes, 4, 0, ",", "")), edtCuentaCorrienteEntidadPMes_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCConsultaContratanteFechaHora_Internalname, "PCConsulta Contratante Fecha Hora", context.localUtil.TToC( A58PCConsultaContratanteFechaHora, 10, 12, 0, 3, "/", ":", " "), edtPCConsultaContratanteFechaHora_Enabled);
          GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "ENTER", "Confirmar", bttBtn_enter_Visible, bttBtn_enter_Enabled);
          GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "CANCEL", "Cancelar", bttBtn_cancel_Visible, 1);
@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(1) != 101) )
          {
             A36CuentaCorrienteId = T00053_A36CuentaCorrienteId[0];
-            AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+            AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
             Z36CuentaCorrienteId = A36CuentaCorrienteId;
             Load057( ) ;
             ZM057( 2) ;

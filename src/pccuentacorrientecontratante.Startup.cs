@@ -80,12 +80,12 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A36CuentaCorrienteId = 0;
-               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
             }
             else
             {
                A36CuentaCorrienteId = (long)(context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", "."));
-               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
             }
             A57cSesionId = cgiGet( edtcSesionId_Internalname);
             AssignAttri("", false, "A57cSesionId", A57cSesionId);
@@ -98,13 +98,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A37EntidadId = 0;
                n37EntidadId = false;
-               AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( (decimal)(A37EntidadId), 10, 0));
+               AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( A37EntidadId, 10, 0));
             }
             else
             {
                A37EntidadId = (long)(context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", "."));
                n37EntidadId = false;
-               AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( (decimal)(A37EntidadId), 10, 0));
+               AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( A37EntidadId, 10, 0));
             }
             n37EntidadId = ((0==A37EntidadId) ? true : false);
             A38EntidadCodIdentificador = cgiGet( edtEntidadCodIdentificador_Internalname);
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
             cmbCuentaCorrienteRol.CurrentValue = cgiGet( cmbCuentaCorrienteRol_Internalname);
             A41CuentaCorrienteRol = (short)(NumberUtil.Val( cgiGet( cmbCuentaCorrienteRol_Internalname), "."));
             n41CuentaCorrienteRol = false;
-            AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+            AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
             n41CuentaCorrienteRol = ((0==A41CuentaCorrienteRol) ? true : false);
             if ( (context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") > Convert.ToDecimal( 99999999 )) )
             {
@@ -147,13 +147,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A42PlanCuentaCodigo = 0;
                n42PlanCuentaCodigo = false;
-               AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( (decimal)(A42PlanCuentaCodigo), 8, 0));
+               AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( A42PlanCuentaCodigo, 8, 0));
             }
             else
             {
                A42PlanCuentaCodigo = (int)(context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", "."));
                n42PlanCuentaCodigo = false;
-               AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( (decimal)(A42PlanCuentaCodigo), 8, 0));
+               AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( A42PlanCuentaCodigo, 8, 0));
             }
             n42PlanCuentaCodigo = ((0==A42PlanCuentaCodigo) ? true : false);
             A43PlanCuentaCodigoExtendido = cgiGet( edtPlanCuentaCodigoExtendido_Internalname);
@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
             cmbCuentaCorrienteDebeHaber.CurrentValue = cgiGet( cmbCuentaCorrienteDebeHaber_Internalname);
             A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cgiGet( cmbCuentaCorrienteDebeHaber_Internalname), "."));
             n47CuentaCorrienteDebeHaber = false;
-            AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+            AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
             n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") > 9999999999999.99M ) )
             {
@@ -240,13 +240,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A59cPlanPagoId = 0;
                n59cPlanPagoId = false;
-               AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( (decimal)(A59cPlanPagoId), 10, 0));
+               AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( A59cPlanPagoId, 10, 0));
             }
             else
             {
                A59cPlanPagoId = (long)(context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", "."));
                n59cPlanPagoId = false;
-               AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( (decimal)(A59cPlanPagoId), 10, 0));
+               AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( A59cPlanPagoId, 10, 0));
             }
             n59cPlanPagoId = ((0==A59cPlanPagoId) ? true : false);
             A60cPlanPagoDocumentadoFolio = cgiGet( edtcPlanPagoDocumentadoFolio_Internalname);
@@ -262,13 +262,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A61cPlanPagoCuotas = 0;
                n61cPlanPagoCuotas = false;
-               AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A61cPlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( A61cPlanPagoCuotas, 4, 0));
             }
             else
             {
                A61cPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", "."));
                n61cPlanPagoCuotas = false;
-               AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A61cPlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( A61cPlanPagoCuotas, 4, 0));
             }
             n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") > 9999999999999.99M ) )
@@ -324,13 +324,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A55CuentaCorrienteEntidadPAnio = 0;
                n55CuentaCorrienteEntidadPAnio = false;
-               AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0));
+               AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( A55CuentaCorrienteEntidadPAnio, 4, 0));
             }
             else
             {
                A55CuentaCorrienteEntidadPAnio = (short)(context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", "."));
                n55CuentaCorrienteEntidadPAnio = false;
-               AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0));
+               AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( A55CuentaCorrienteEntidadPAnio, 4, 0));
             }
             n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
@@ -342,13 +342,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A56CuentaCorrienteEntidadPMes = 0;
                n56CuentaCorrienteEntidadPMes = false;
-               AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0));
+               AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( A56CuentaCorrienteEntidadPMes, 4, 0));
             }
             else
             {
                A56CuentaCorrienteEntidadPMes = (short)(context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", "."));
                n56CuentaCorrienteEntidadPMes = false;
-               AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0));
+               AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( A56CuentaCorrienteEntidadPMes, 4, 0));
             }
             n56CuentaCorrienteEntidadPMes = ((0==A56CuentaCorrienteEntidadPMes) ? true : false);
             if ( context.localUtil.VCDateTime( cgiGet( edtPCConsultaContratanteFechaHora_Internalname), 2, 0) == 0 )
@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);
                A36CuentaCorrienteId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+               AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
                getEqualNoModal( ) ;
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);

@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
          {
             RcdFound7 = 1;
             A36CuentaCorrienteId = T000511_A36CuentaCorrienteId[0];
-            AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+            AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
          }
       }
 
@@ -436,7 +436,7 @@ namespace GeneXus.Programs {
          {
             RcdFound7 = 1;
             A36CuentaCorrienteId = T000511_A36CuentaCorrienteId[0];
-            AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( (decimal)(A36CuentaCorrienteId), 10, 0));
+            AssignAttri("", false, "A36CuentaCorrienteId", StringUtil.LTrimStr( A36CuentaCorrienteId, 10, 0));
          }
       }
 

@@ -277,15 +277,15 @@ namespace GeneXus.Programs {
       {
          if ( cmbCuentaCorrienteRol.ItemCount > 0 )
          {
-            A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0))), "."));
+            A41CuentaCorrienteRol = (short)(NumberUtil.Val( cmbCuentaCorrienteRol.getValidValue(StringUtil.Trim( StringUtil.Str( A41CuentaCorrienteRol, 1, 0))), "."));
             n41CuentaCorrienteRol = false;
-            AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+            AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
          }
          // On Ajax requests the combo's selected value and its full item list are sent to the
          // client, so the browser shows the normalized value.
          if ( context.isAjaxRequest( ) )
          {
-            cmbCuentaCorrienteRol.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0));
+            cmbCuentaCorrienteRol.CurrentValue = StringUtil.Trim( StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
             AssignProp("", false, cmbCuentaCorrienteRol_Internalname, "Values", cmbCuentaCorrienteRol.ToJavascriptSource(), true);
          }
          // Converting the boolean to a string and back leaves it unchanged. Its effect is to clear
@@ -297,13 +297,13 @@ namespace GeneXus.Programs {
          // combo.
          if ( cmbCuentaCorrienteDebeHaber.ItemCount > 0 )
          {
-            A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0))), "."));
+            A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cmbCuentaCorrienteDebeHaber.getValidValue(StringUtil.Trim( StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0))), "."));
             n47CuentaCorrienteDebeHaber = false;
-            AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+            AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
          }
          if ( context.isAjaxRequest( ) )
          {
-            cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0));
+            cmbCuentaCorrienteDebeHaber.CurrentValue = StringUtil.Trim( StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
             AssignProp("", false, cmbCuentaCorrienteDebeHaber_Internalname, "Values", cmbCuentaCorrienteDebeHaber.ToJavascriptSource(), true);
          }
       }
