@@ -306,15 +306,15 @@ namespace GeneXus.Programs {
 			A48CuentaCorrienteDebe = 0;
 			n48CuentaCorrienteDebe = false;
 			AssignAttri("", false, "A48CuentaCorrienteDebe", StringUtil.LTrimStr( A48CuentaCorrienteDebe, 15, 2));
-			n48CuentaCorrienteDebe = ((Convert.ToDecimal(0)==A48CuentaCorrienteDebe) ? true : false);
+			n48CuentaCorrienteDebe = ((0==A48CuentaCorrienteDebe) ? true : false);
 			A49CuentaCorrienteHaber = 0;
 			n49CuentaCorrienteHaber = false;
 			AssignAttri("", false, "A49CuentaCorrienteHaber", StringUtil.LTrimStr( A49CuentaCorrienteHaber, 15, 2));
-			n49CuentaCorrienteHaber = ((Convert.ToDecimal(0)==A49CuentaCorrienteHaber) ? true : false);
+			n49CuentaCorrienteHaber = ((0==A49CuentaCorrienteHaber) ? true : false);
 			A50CuentaCorrienteSaldo = 0;
 			n50CuentaCorrienteSaldo = false;
 			AssignAttri("", false, "A50CuentaCorrienteSaldo", StringUtil.LTrimStr( A50CuentaCorrienteSaldo, 15, 2));
-			n50CuentaCorrienteSaldo = ((Convert.ToDecimal(0)==A50CuentaCorrienteSaldo) ? true : false);
+			n50CuentaCorrienteSaldo = ((0==A50CuentaCorrienteSaldo) ? true : false);
 			A59cPlanPagoId = 0;
 			n59cPlanPagoId = false;
 			AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( A59cPlanPagoId, 10, 0));
@@ -330,7 +330,7 @@ namespace GeneXus.Programs {
 			A51CuentaCorrienteMonto = 0;
 			n51CuentaCorrienteMonto = false;
 			AssignAttri("", false, "A51CuentaCorrienteMonto", StringUtil.LTrimStr( A51CuentaCorrienteMonto, 15, 2));
-			n51CuentaCorrienteMonto = ((Convert.ToDecimal(0)==A51CuentaCorrienteMonto) ? true : false);
+			n51CuentaCorrienteMonto = ((0==A51CuentaCorrienteMonto) ? true : false);
 			A52CuentaCorrienteComprobantePago = "";
 			n52CuentaCorrienteComprobantePago = false;
 			AssignAttri("", false, "A52CuentaCorrienteComprobantePago", A52CuentaCorrienteComprobantePago);
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
 			A54CuentaCorrienteTipoCambio = 0;
 			n54CuentaCorrienteTipoCambio = false;
 			AssignAttri("", false, "A54CuentaCorrienteTipoCambio", StringUtil.LTrimStr( A54CuentaCorrienteTipoCambio, 15, 2));
-			n54CuentaCorrienteTipoCambio = ((Convert.ToDecimal(0)==A54CuentaCorrienteTipoCambio) ? true : false);
+			n54CuentaCorrienteTipoCambio = ((0==A54CuentaCorrienteTipoCambio) ? true : false);
 			A55CuentaCorrienteEntidadPAnio = 0;
 			n55CuentaCorrienteEntidadPAnio = false;
 			AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( A55CuentaCorrienteEntidadPAnio, 4, 0));

@@ -45,11 +45,11 @@ namespace GeneXus.Programs {
             Z47CuentaCorrienteDebeHaber = (short)(context.localUtil.CToN( cgiGet( "Z47CuentaCorrienteDebeHaber"), ",", "."));
             n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
             Z48CuentaCorrienteDebe = context.localUtil.CToN( cgiGet( "Z48CuentaCorrienteDebe"), ",", ".");
-            n48CuentaCorrienteDebe = ((Convert.ToDecimal(0)==A48CuentaCorrienteDebe) ? true : false);
+            n48CuentaCorrienteDebe = ((0==A48CuentaCorrienteDebe) ? true : false);
             Z49CuentaCorrienteHaber = context.localUtil.CToN( cgiGet( "Z49CuentaCorrienteHaber"), ",", ".");
-            n49CuentaCorrienteHaber = ((Convert.ToDecimal(0)==A49CuentaCorrienteHaber) ? true : false);
+            n49CuentaCorrienteHaber = ((0==A49CuentaCorrienteHaber) ? true : false);
             Z50CuentaCorrienteSaldo = context.localUtil.CToN( cgiGet( "Z50CuentaCorrienteSaldo"), ",", ".");
-            n50CuentaCorrienteSaldo = ((Convert.ToDecimal(0)==A50CuentaCorrienteSaldo) ? true : false);
+            n50CuentaCorrienteSaldo = ((0==A50CuentaCorrienteSaldo) ? true : false);
             Z59cPlanPagoId = (long)(context.localUtil.CToN( cgiGet( "Z59cPlanPagoId"), ",", "."));
             n59cPlanPagoId = ((0==A59cPlanPagoId) ? true : false);
             Z60cPlanPagoDocumentadoFolio = cgiGet( "Z60cPlanPagoDocumentadoFolio");
@@ -57,13 +57,13 @@ namespace GeneXus.Programs {
             Z61cPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( "Z61cPlanPagoCuotas"), ",", "."));
             n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
             Z51CuentaCorrienteMonto = context.localUtil.CToN( cgiGet( "Z51CuentaCorrienteMonto"), ",", ".");
-            n51CuentaCorrienteMonto = ((Convert.ToDecimal(0)==A51CuentaCorrienteMonto) ? true : false);
+            n51CuentaCorrienteMonto = ((0==A51CuentaCorrienteMonto) ? true : false);
             Z52CuentaCorrienteComprobantePago = cgiGet( "Z52CuentaCorrienteComprobantePago");
             n52CuentaCorrienteComprobantePago = (String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago)) ? true : false);
             Z53MonedaOrigen = cgiGet( "Z53MonedaOrigen");
             n53MonedaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen)) ? true : false);
             Z54CuentaCorrienteTipoCambio = context.localUtil.CToN( cgiGet( "Z54CuentaCorrienteTipoCambio"), ",", ".");
-            n54CuentaCorrienteTipoCambio = ((Convert.ToDecimal(0)==A54CuentaCorrienteTipoCambio) ? true : false);
+            n54CuentaCorrienteTipoCambio = ((0==A54CuentaCorrienteTipoCambio) ? true : false);
             Z55CuentaCorrienteEntidadPAnio = (short)(context.localUtil.CToN( cgiGet( "Z55CuentaCorrienteEntidadPAnio"), ",", "."));
             n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
             Z56CuentaCorrienteEntidadPMes = (short)(context.localUtil.CToN( cgiGet( "Z56CuentaCorrienteEntidadPMes"), ",", "."));
@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
             Gx_mode = cgiGet( "Mode");
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteId_Internalname), ",", ".") > 9999999999L ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEID");
                AnyError = 1;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
             }
             A57cSesionId = cgiGet( edtcSesionId_Internalname);
             AssignAttri("", false, "A57cSesionId", A57cSesionId);
-            if ( (context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( (context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtEntidadId_Internalname), ",", ".") > 9999999999L ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "ENTIDADID");
                AnyError = 1;
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
             n41CuentaCorrienteRol = false;
             AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
             n41CuentaCorrienteRol = ((0==A41CuentaCorrienteRol) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") > Convert.ToDecimal( 99999999 )) )
+            if ( (context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") > 99999999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANCUENTACODIGO");
                AnyError = 1;
@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
             n47CuentaCorrienteDebeHaber = false;
             AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
             n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") > 9999999999999.99M ) )
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEDEBE");
                AnyError = 1;
@@ -194,8 +194,8 @@ namespace GeneXus.Programs {
                n48CuentaCorrienteDebe = false;
                AssignAttri("", false, "A48CuentaCorrienteDebe", StringUtil.LTrimStr( A48CuentaCorrienteDebe, 15, 2));
             }
-            n48CuentaCorrienteDebe = ((Convert.ToDecimal(0)==A48CuentaCorrienteDebe) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") > 9999999999999.99M ) )
+            n48CuentaCorrienteDebe = ((0==A48CuentaCorrienteDebe) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEHABER");
                AnyError = 1;
@@ -212,8 +212,8 @@ namespace GeneXus.Programs {
                n49CuentaCorrienteHaber = false;
                AssignAttri("", false, "A49CuentaCorrienteHaber", StringUtil.LTrimStr( A49CuentaCorrienteHaber, 15, 2));
             }
-            n49CuentaCorrienteHaber = ((Convert.ToDecimal(0)==A49CuentaCorrienteHaber) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") > 9999999999999.99M ) )
+            n49CuentaCorrienteHaber = ((0==A49CuentaCorrienteHaber) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTESALDO");
                AnyError = 1;
@@ -230,8 +230,8 @@ namespace GeneXus.Programs {
                n50CuentaCorrienteSaldo = false;
                AssignAttri("", false, "A50CuentaCorrienteSaldo", StringUtil.LTrimStr( A50CuentaCorrienteSaldo, 15, 2));
             }
-            n50CuentaCorrienteSaldo = ((Convert.ToDecimal(0)==A50CuentaCorrienteSaldo) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            n50CuentaCorrienteSaldo = ((0==A50CuentaCorrienteSaldo) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") > 9999999999L ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CPLANPAGOID");
                AnyError = 1;
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
             n60cPlanPagoDocumentadoFolio = false;
             AssignAttri("", false, "A60cPlanPagoDocumentadoFolio", A60cPlanPagoDocumentadoFolio);
             n60cPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio)) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") > 9999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CPLANPAGOCUOTAS");
                AnyError = 1;
@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( A61cPlanPagoCuotas, 4, 0));
             }
             n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") > 9999999999999.99M ) )
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEMONTO");
                AnyError = 1;
@@ -288,7 +288,7 @@ namespace GeneXus.Programs {
                n51CuentaCorrienteMonto = false;
                AssignAttri("", false, "A51CuentaCorrienteMonto", StringUtil.LTrimStr( A51CuentaCorrienteMonto, 15, 2));
             }
-            n51CuentaCorrienteMonto = ((Convert.ToDecimal(0)==A51CuentaCorrienteMonto) ? true : false);
+            n51CuentaCorrienteMonto = ((0==A51CuentaCorrienteMonto) ? true : false);
             A52CuentaCorrienteComprobantePago = cgiGet( edtCuentaCorrienteComprobantePago_Internalname);
             n52CuentaCorrienteComprobantePago = false;
             AssignAttri("", false, "A52CuentaCorrienteComprobantePago", A52CuentaCorrienteComprobantePago);
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
             n53MonedaOrigen = false;
             AssignAttri("", false, "A53MonedaOrigen", A53MonedaOrigen);
             n53MonedaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen)) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") > 9999999999999.99M ) )
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTETIPOCAMBIO");
                AnyError = 1;
@@ -314,8 +314,8 @@ namespace GeneXus.Programs {
                n54CuentaCorrienteTipoCambio = false;
                AssignAttri("", false, "A54CuentaCorrienteTipoCambio", StringUtil.LTrimStr( A54CuentaCorrienteTipoCambio, 15, 2));
             }
-            n54CuentaCorrienteTipoCambio = ((Convert.ToDecimal(0)==A54CuentaCorrienteTipoCambio) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            n54CuentaCorrienteTipoCambio = ((0==A54CuentaCorrienteTipoCambio) ? true : false);
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") > 9999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEENTIDADPANIO");
                AnyError = 1;
@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( A55CuentaCorrienteEntidadPAnio, 4, 0));
             }
             n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
-            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") > 9999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEENTIDADPMES");
                AnyError = 1;
