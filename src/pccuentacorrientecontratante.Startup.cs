@@ -23,51 +23,51 @@ namespace GeneXus.Programs {
             Z36CuentaCorrienteId = (long)(context.localUtil.CToN( cgiGet( "Z36CuentaCorrienteId"), ",", "."));
             Z57cSesionId = cgiGet( "Z57cSesionId");
             Z37EntidadId = (long)(context.localUtil.CToN( cgiGet( "Z37EntidadId"), ",", "."));
-            n37EntidadId = ((0==A37EntidadId) ? true : false);
+            n37EntidadId = (0==A37EntidadId);
             Z38EntidadCodIdentificador = cgiGet( "Z38EntidadCodIdentificador");
-            n38EntidadCodIdentificador = (String.IsNullOrEmpty(StringUtil.RTrim( A38EntidadCodIdentificador)) ? true : false);
+            n38EntidadCodIdentificador = String.IsNullOrEmpty(StringUtil.RTrim( A38EntidadCodIdentificador));
             Z39EntidadNombreCompleto = cgiGet( "Z39EntidadNombreCompleto");
-            n39EntidadNombreCompleto = (String.IsNullOrEmpty(StringUtil.RTrim( A39EntidadNombreCompleto)) ? true : false);
+            n39EntidadNombreCompleto = String.IsNullOrEmpty(StringUtil.RTrim( A39EntidadNombreCompleto));
             Z40CuentaCorrienteFecha = context.localUtil.CToD( cgiGet( "Z40CuentaCorrienteFecha"), 0);
-            n40CuentaCorrienteFecha = ((DateTime.MinValue==A40CuentaCorrienteFecha) ? true : false);
+            n40CuentaCorrienteFecha = (DateTime.MinValue==A40CuentaCorrienteFecha);
             Z41CuentaCorrienteRol = (short)(context.localUtil.CToN( cgiGet( "Z41CuentaCorrienteRol"), ",", "."));
-            n41CuentaCorrienteRol = ((0==A41CuentaCorrienteRol) ? true : false);
+            n41CuentaCorrienteRol = (0==A41CuentaCorrienteRol);
             Z42PlanCuentaCodigo = (int)(context.localUtil.CToN( cgiGet( "Z42PlanCuentaCodigo"), ",", "."));
-            n42PlanCuentaCodigo = ((0==A42PlanCuentaCodigo) ? true : false);
+            n42PlanCuentaCodigo = (0==A42PlanCuentaCodigo);
             Z43PlanCuentaCodigoExtendido = cgiGet( "Z43PlanCuentaCodigoExtendido");
-            n43PlanCuentaCodigoExtendido = (String.IsNullOrEmpty(StringUtil.RTrim( A43PlanCuentaCodigoExtendido)) ? true : false);
+            n43PlanCuentaCodigoExtendido = String.IsNullOrEmpty(StringUtil.RTrim( A43PlanCuentaCodigoExtendido));
             Z44PlanCuentaDescripcion = cgiGet( "Z44PlanCuentaDescripcion");
-            n44PlanCuentaDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A44PlanCuentaDescripcion)) ? true : false);
+            n44PlanCuentaDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A44PlanCuentaDescripcion));
             Z45PlanCuentaImputable = StringUtil.StrToBool( cgiGet( "Z45PlanCuentaImputable"));
-            n45PlanCuentaImputable = ((false==A45PlanCuentaImputable) ? true : false);
+            n45PlanCuentaImputable = (false==A45PlanCuentaImputable);
             Z46CuentaCorrienteGlosa = cgiGet( "Z46CuentaCorrienteGlosa");
-            n46CuentaCorrienteGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A46CuentaCorrienteGlosa)) ? true : false);
+            n46CuentaCorrienteGlosa = String.IsNullOrEmpty(StringUtil.RTrim( A46CuentaCorrienteGlosa));
             Z47CuentaCorrienteDebeHaber = (short)(context.localUtil.CToN( cgiGet( "Z47CuentaCorrienteDebeHaber"), ",", "."));
-            n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
+            n47CuentaCorrienteDebeHaber = (0==A47CuentaCorrienteDebeHaber);
             Z48CuentaCorrienteDebe = context.localUtil.CToN( cgiGet( "Z48CuentaCorrienteDebe"), ",", ".");
-            n48CuentaCorrienteDebe = ((0==A48CuentaCorrienteDebe) ? true : false);
+            n48CuentaCorrienteDebe = (0==A48CuentaCorrienteDebe);
             Z49CuentaCorrienteHaber = context.localUtil.CToN( cgiGet( "Z49CuentaCorrienteHaber"), ",", ".");
-            n49CuentaCorrienteHaber = ((0==A49CuentaCorrienteHaber) ? true : false);
+            n49CuentaCorrienteHaber = (0==A49CuentaCorrienteHaber);
             Z50CuentaCorrienteSaldo = context.localUtil.CToN( cgiGet( "Z50CuentaCorrienteSaldo"), ",", ".");
-            n50CuentaCorrienteSaldo = ((0==A50CuentaCorrienteSaldo) ? true : false);
+            n50CuentaCorrienteSaldo = (0==A50CuentaCorrienteSaldo);
             Z59cPlanPagoId = (long)(context.localUtil.CToN( cgiGet( "Z59cPlanPagoId"), ",", "."));
-            n59cPlanPagoId = ((0==A59cPlanPagoId) ? true : false);
+            n59cPlanPagoId = (0==A59cPlanPagoId);
             Z60cPlanPagoDocumentadoFolio = cgiGet( "Z60cPlanPagoDocumentadoFolio");
-            n60cPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio)) ? true : false);
+            n60cPlanPagoDocumentadoFolio = String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio));
             Z61cPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( "Z61cPlanPagoCuotas"), ",", "."));
-            n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
+            n61cPlanPagoCuotas = (0==A61cPlanPagoCuotas);
             Z51CuentaCorrienteMonto = context.localUtil.CToN( cgiGet( "Z51CuentaCorrienteMonto"), ",", ".");
-            n51CuentaCorrienteMonto = ((0==A51CuentaCorrienteMonto) ? true : false);
+            n51CuentaCorrienteMonto = (0==A51CuentaCorrienteMonto);
             Z52CuentaCorrienteComprobantePago = cgiGet( "Z52CuentaCorrienteComprobantePago");
-            n52CuentaCorrienteComprobantePago = (String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago)) ? true : false);
+            n52CuentaCorrienteComprobantePago = String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago));
             Z53MonedaOrigen = cgiGet( "Z53MonedaOrigen");
-            n53MonedaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen)) ? true : false);
+            n53MonedaOrigen = String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen));
             Z54CuentaCorrienteTipoCambio = context.localUtil.CToN( cgiGet( "Z54CuentaCorrienteTipoCambio"), ",", ".");
-            n54CuentaCorrienteTipoCambio = ((0==A54CuentaCorrienteTipoCambio) ? true : false);
+            n54CuentaCorrienteTipoCambio = (0==A54CuentaCorrienteTipoCambio);
             Z55CuentaCorrienteEntidadPAnio = (short)(context.localUtil.CToN( cgiGet( "Z55CuentaCorrienteEntidadPAnio"), ",", "."));
-            n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
+            n55CuentaCorrienteEntidadPAnio = (0==A55CuentaCorrienteEntidadPAnio);
             Z56CuentaCorrienteEntidadPMes = (short)(context.localUtil.CToN( cgiGet( "Z56CuentaCorrienteEntidadPMes"), ",", "."));
-            n56CuentaCorrienteEntidadPMes = ((0==A56CuentaCorrienteEntidadPMes) ? true : false);
+            n56CuentaCorrienteEntidadPMes = (0==A56CuentaCorrienteEntidadPMes);
             Z58PCConsultaContratanteFechaHora = context.localUtil.CToT( cgiGet( "Z58PCConsultaContratanteFechaHora"), 0);
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
@@ -106,15 +106,15 @@ namespace GeneXus.Programs {
                n37EntidadId = false;
                AssignAttri("", false, "A37EntidadId", StringUtil.LTrimStr( A37EntidadId, 10, 0));
             }
-            n37EntidadId = ((0==A37EntidadId) ? true : false);
+            n37EntidadId = (0==A37EntidadId);
             A38EntidadCodIdentificador = cgiGet( edtEntidadCodIdentificador_Internalname);
             n38EntidadCodIdentificador = false;
             AssignAttri("", false, "A38EntidadCodIdentificador", A38EntidadCodIdentificador);
-            n38EntidadCodIdentificador = (String.IsNullOrEmpty(StringUtil.RTrim( A38EntidadCodIdentificador)) ? true : false);
+            n38EntidadCodIdentificador = String.IsNullOrEmpty(StringUtil.RTrim( A38EntidadCodIdentificador));
             A39EntidadNombreCompleto = cgiGet( edtEntidadNombreCompleto_Internalname);
             n39EntidadNombreCompleto = false;
             AssignAttri("", false, "A39EntidadNombreCompleto", A39EntidadNombreCompleto);
-            n39EntidadNombreCompleto = (String.IsNullOrEmpty(StringUtil.RTrim( A39EntidadNombreCompleto)) ? true : false);
+            n39EntidadNombreCompleto = String.IsNullOrEmpty(StringUtil.RTrim( A39EntidadNombreCompleto));
             if ( context.localUtil.VCDate( cgiGet( edtCuentaCorrienteFecha_Internalname), 2) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Cuenta Corriente Fecha"}), 1, "CUENTACORRIENTEFECHA");
@@ -132,12 +132,12 @@ namespace GeneXus.Programs {
                n40CuentaCorrienteFecha = false;
                AssignAttri("", false, "A40CuentaCorrienteFecha", context.localUtil.Format(A40CuentaCorrienteFecha, "99/99/99"));
             }
-            n40CuentaCorrienteFecha = ((DateTime.MinValue==A40CuentaCorrienteFecha) ? true : false);
+            n40CuentaCorrienteFecha = (DateTime.MinValue==A40CuentaCorrienteFecha);
             cmbCuentaCorrienteRol.CurrentValue = cgiGet( cmbCuentaCorrienteRol_Internalname);
             A41CuentaCorrienteRol = (short)(NumberUtil.Val( cgiGet( cmbCuentaCorrienteRol_Internalname), "."));
             n41CuentaCorrienteRol = false;
             AssignAttri("", false, "A41CuentaCorrienteRol", StringUtil.Str( A41CuentaCorrienteRol, 1, 0));
-            n41CuentaCorrienteRol = ((0==A41CuentaCorrienteRol) ? true : false);
+            n41CuentaCorrienteRol = (0==A41CuentaCorrienteRol);
             if ( (context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanCuentaCodigo_Internalname), ",", ".") > 99999999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANCUENTACODIGO");
@@ -155,28 +155,28 @@ namespace GeneXus.Programs {
                n42PlanCuentaCodigo = false;
                AssignAttri("", false, "A42PlanCuentaCodigo", StringUtil.LTrimStr( A42PlanCuentaCodigo, 8, 0));
             }
-            n42PlanCuentaCodigo = ((0==A42PlanCuentaCodigo) ? true : false);
+            n42PlanCuentaCodigo = (0==A42PlanCuentaCodigo);
             A43PlanCuentaCodigoExtendido = cgiGet( edtPlanCuentaCodigoExtendido_Internalname);
             n43PlanCuentaCodigoExtendido = false;
             AssignAttri("", false, "A43PlanCuentaCodigoExtendido", A43PlanCuentaCodigoExtendido);
-            n43PlanCuentaCodigoExtendido = (String.IsNullOrEmpty(StringUtil.RTrim( A43PlanCuentaCodigoExtendido)) ? true : false);
+            n43PlanCuentaCodigoExtendido = String.IsNullOrEmpty(StringUtil.RTrim( A43PlanCuentaCodigoExtendido));
             A44PlanCuentaDescripcion = cgiGet( edtPlanCuentaDescripcion_Internalname);
             n44PlanCuentaDescripcion = false;
             AssignAttri("", false, "A44PlanCuentaDescripcion", A44PlanCuentaDescripcion);
-            n44PlanCuentaDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A44PlanCuentaDescripcion)) ? true : false);
+            n44PlanCuentaDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A44PlanCuentaDescripcion));
             A45PlanCuentaImputable = StringUtil.StrToBool( cgiGet( chkPlanCuentaImputable_Internalname));
             n45PlanCuentaImputable = false;
             AssignAttri("", false, "A45PlanCuentaImputable", A45PlanCuentaImputable);
-            n45PlanCuentaImputable = ((false==A45PlanCuentaImputable) ? true : false);
+            n45PlanCuentaImputable = (false==A45PlanCuentaImputable);
             A46CuentaCorrienteGlosa = cgiGet( edtCuentaCorrienteGlosa_Internalname);
             n46CuentaCorrienteGlosa = false;
             AssignAttri("", false, "A46CuentaCorrienteGlosa", A46CuentaCorrienteGlosa);
-            n46CuentaCorrienteGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A46CuentaCorrienteGlosa)) ? true : false);
+            n46CuentaCorrienteGlosa = String.IsNullOrEmpty(StringUtil.RTrim( A46CuentaCorrienteGlosa));
             cmbCuentaCorrienteDebeHaber.CurrentValue = cgiGet( cmbCuentaCorrienteDebeHaber_Internalname);
             A47CuentaCorrienteDebeHaber = (short)(NumberUtil.Val( cgiGet( cmbCuentaCorrienteDebeHaber_Internalname), "."));
             n47CuentaCorrienteDebeHaber = false;
             AssignAttri("", false, "A47CuentaCorrienteDebeHaber", StringUtil.Str( A47CuentaCorrienteDebeHaber, 1, 0));
-            n47CuentaCorrienteDebeHaber = ((0==A47CuentaCorrienteDebeHaber) ? true : false);
+            n47CuentaCorrienteDebeHaber = (0==A47CuentaCorrienteDebeHaber);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteDebe_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEDEBE");
@@ -194,7 +194,7 @@ namespace GeneXus.Programs {
                n48CuentaCorrienteDebe = false;
                AssignAttri("", false, "A48CuentaCorrienteDebe", StringUtil.LTrimStr( A48CuentaCorrienteDebe, 15, 2));
             }
-            n48CuentaCorrienteDebe = ((0==A48CuentaCorrienteDebe) ? true : false);
+            n48CuentaCorrienteDebe = (0==A48CuentaCorrienteDebe);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteHaber_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEHABER");
@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
                n49CuentaCorrienteHaber = false;
                AssignAttri("", false, "A49CuentaCorrienteHaber", StringUtil.LTrimStr( A49CuentaCorrienteHaber, 15, 2));
             }
-            n49CuentaCorrienteHaber = ((0==A49CuentaCorrienteHaber) ? true : false);
+            n49CuentaCorrienteHaber = (0==A49CuentaCorrienteHaber);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteSaldo_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTESALDO");
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
                n50CuentaCorrienteSaldo = false;
                AssignAttri("", false, "A50CuentaCorrienteSaldo", StringUtil.LTrimStr( A50CuentaCorrienteSaldo, 15, 2));
             }
-            n50CuentaCorrienteSaldo = ((0==A50CuentaCorrienteSaldo) ? true : false);
+            n50CuentaCorrienteSaldo = (0==A50CuentaCorrienteSaldo);
             if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoId_Internalname), ",", ".") > 9999999999L ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CPLANPAGOID");
@@ -248,11 +248,11 @@ namespace GeneXus.Programs {
                n59cPlanPagoId = false;
                AssignAttri("", false, "A59cPlanPagoId", StringUtil.LTrimStr( A59cPlanPagoId, 10, 0));
             }
-            n59cPlanPagoId = ((0==A59cPlanPagoId) ? true : false);
+            n59cPlanPagoId = (0==A59cPlanPagoId);
             A60cPlanPagoDocumentadoFolio = cgiGet( edtcPlanPagoDocumentadoFolio_Internalname);
             n60cPlanPagoDocumentadoFolio = false;
             AssignAttri("", false, "A60cPlanPagoDocumentadoFolio", A60cPlanPagoDocumentadoFolio);
-            n60cPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio)) ? true : false);
+            n60cPlanPagoDocumentadoFolio = String.IsNullOrEmpty(StringUtil.RTrim( A60cPlanPagoDocumentadoFolio));
             if ( (context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtcPlanPagoCuotas_Internalname), ",", ".") > 9999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CPLANPAGOCUOTAS");
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
                n61cPlanPagoCuotas = false;
                AssignAttri("", false, "A61cPlanPagoCuotas", StringUtil.LTrimStr( A61cPlanPagoCuotas, 4, 0));
             }
-            n61cPlanPagoCuotas = ((0==A61cPlanPagoCuotas) ? true : false);
+            n61cPlanPagoCuotas = (0==A61cPlanPagoCuotas);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteMonto_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEMONTO");
@@ -288,15 +288,15 @@ namespace GeneXus.Programs {
                n51CuentaCorrienteMonto = false;
                AssignAttri("", false, "A51CuentaCorrienteMonto", StringUtil.LTrimStr( A51CuentaCorrienteMonto, 15, 2));
             }
-            n51CuentaCorrienteMonto = ((0==A51CuentaCorrienteMonto) ? true : false);
+            n51CuentaCorrienteMonto = (0==A51CuentaCorrienteMonto);
             A52CuentaCorrienteComprobantePago = cgiGet( edtCuentaCorrienteComprobantePago_Internalname);
             n52CuentaCorrienteComprobantePago = false;
             AssignAttri("", false, "A52CuentaCorrienteComprobantePago", A52CuentaCorrienteComprobantePago);
-            n52CuentaCorrienteComprobantePago = (String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago)) ? true : false);
+            n52CuentaCorrienteComprobantePago = String.IsNullOrEmpty(StringUtil.RTrim( A52CuentaCorrienteComprobantePago));
             A53MonedaOrigen = cgiGet( edtMonedaOrigen_Internalname);
             n53MonedaOrigen = false;
             AssignAttri("", false, "A53MonedaOrigen", A53MonedaOrigen);
-            n53MonedaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen)) ? true : false);
+            n53MonedaOrigen = String.IsNullOrEmpty(StringUtil.RTrim( A53MonedaOrigen));
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteTipoCambio_Internalname), ",", ".") > 9999999999999.99M ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTETIPOCAMBIO");
@@ -314,7 +314,7 @@ namespace GeneXus.Programs {
                n54CuentaCorrienteTipoCambio = false;
                AssignAttri("", false, "A54CuentaCorrienteTipoCambio", StringUtil.LTrimStr( A54CuentaCorrienteTipoCambio, 15, 2));
             }
-            n54CuentaCorrienteTipoCambio = ((0==A54CuentaCorrienteTipoCambio) ? true : false);
+            n54CuentaCorrienteTipoCambio = (0==A54CuentaCorrienteTipoCambio);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPAnio_Internalname), ",", ".") > 9999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEENTIDADPANIO");
@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
                n55CuentaCorrienteEntidadPAnio = false;
                AssignAttri("", false, "A55CuentaCorrienteEntidadPAnio", StringUtil.LTrimStr( A55CuentaCorrienteEntidadPAnio, 4, 0));
             }
-            n55CuentaCorrienteEntidadPAnio = ((0==A55CuentaCorrienteEntidadPAnio) ? true : false);
+            n55CuentaCorrienteEntidadPAnio = (0==A55CuentaCorrienteEntidadPAnio);
             if ( (context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCuentaCorrienteEntidadPMes_Internalname), ",", ".") > 9999 ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CUENTACORRIENTEENTIDADPMES");
@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
                n56CuentaCorrienteEntidadPMes = false;
                AssignAttri("", false, "A56CuentaCorrienteEntidadPMes", StringUtil.LTrimStr( A56CuentaCorrienteEntidadPMes, 4, 0));
             }
-            n56CuentaCorrienteEntidadPMes = ((0==A56CuentaCorrienteEntidadPMes) ? true : false);
+            n56CuentaCorrienteEntidadPMes = (0==A56CuentaCorrienteEntidadPMes);
             if ( context.localUtil.VCDateTime( cgiGet( edtPCConsultaContratanteFechaHora_Internalname), 2, 0) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"PCConsulta Contratante Fecha Hora"}), 1, "PCCONSULTACONTRATANTEFECHAHORA");
