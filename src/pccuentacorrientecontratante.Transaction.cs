@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
                   BeforeInsert057( ) ;
                   if ( AnyError == 0 )
                   {
-                     /* Using cursor T00056 */
+                     /* Using cursor T00058 */
                      pr_default.execute(6, new Object[] {A36CuentaCorrienteId, A57cSesionId, n37EntidadId, A37EntidadId, n38EntidadCodIdentificador, A38EntidadCodIdentificador, n39EntidadNombreCompleto, A39EntidadNombreCompleto, n40CuentaCorrienteFecha, A40CuentaCorrienteFecha, n41CuentaCorrienteRol, A41CuentaCorrienteRol, n42PlanCuentaCodigo, A42PlanCuentaCodigo, n43PlanCuentaCodigoExtendido, A43PlanCuentaCodigoExtendido, n44PlanCuentaDescripcion, A44PlanCuentaDescripcion, n45PlanCuentaImputable, A45PlanCuentaImputable, n46CuentaCorrienteGlosa, A46CuentaCorrienteGlosa, n47CuentaCorrienteDebeHaber, A47CuentaCorrienteDebeHaber, n48CuentaCorrienteDebe, A48CuentaCorrienteDebe, n49CuentaCorrienteHaber, A49CuentaCorrienteHaber, n50CuentaCorrienteSaldo, A50CuentaCorrienteSaldo, n59cPlanPagoId, A59cPlanPagoId, n60cPlanPagoDocumentadoFolio, A60cPlanPagoDocumentadoFolio, n61cPlanPagoCuotas, A61cPlanPagoCuotas, n51CuentaCorrienteMonto, A51CuentaCorrienteMonto, n52CuentaCorrienteComprobantePago, A52CuentaCorrienteComprobantePago, n53MonedaOrigen, A53MonedaOrigen, n54CuentaCorrienteTipoCambio, A54CuentaCorrienteTipoCambio, n55CuentaCorrienteEntidadPAnio, A55CuentaCorrienteEntidadPAnio, n56CuentaCorrienteEntidadPMes, A56CuentaCorrienteEntidadPMes, A58PCConsultaContratanteFechaHora});
                      pr_default.close(6);
                      dsDefault.SmartCacheProvider.SetUpdated("PCCuentaCorrienteContratante");
@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
                   BeforeUpdate057( ) ;
                   if ( AnyError == 0 )
                   {
-                     /* Using cursor T00057 */
+                     /* Using cursor T00059 */
                      pr_default.execute(7, new Object[] {A57cSesionId, n37EntidadId, A37EntidadId, n38EntidadCodIdentificador, A38EntidadCodIdentificador, n39EntidadNombreCompleto, A39EntidadNombreCompleto, n40CuentaCorrienteFecha, A40CuentaCorrienteFecha, n41CuentaCorrienteRol, A41CuentaCorrienteRol, n42PlanCuentaCodigo, A42PlanCuentaCodigo, n43PlanCuentaCodigoExtendido, A43PlanCuentaCodigoExtendido, n44PlanCuentaDescripcion, A44PlanCuentaDescripcion, n45PlanCuentaImputable, A45PlanCuentaImputable, n46CuentaCorrienteGlosa, A46CuentaCorrienteGlosa, n47CuentaCorrienteDebeHaber, A47CuentaCorrienteDebeHaber, n48CuentaCorrienteDebe, A48CuentaCorrienteDebe, n49CuentaCorrienteHaber, A49CuentaCorrienteHaber, n50CuentaCorrienteSaldo, A50CuentaCorrienteSaldo, n59cPlanPagoId, A59cPlanPagoId, n60cPlanPagoDocumentadoFolio, A60cPlanPagoDocumentadoFolio, n61cPlanPagoCuotas, A61cPlanPagoCuotas, n51CuentaCorrienteMonto, A51CuentaCorrienteMonto, n52CuentaCorrienteComprobantePago, A52CuentaCorrienteComprobantePago, n53MonedaOrigen, A53MonedaOrigen, n54CuentaCorrienteTipoCambio, A54CuentaCorrienteTipoCambio, n55CuentaCorrienteEntidadPAnio, A55CuentaCorrienteEntidadPAnio, n56CuentaCorrienteEntidadPMes, A56CuentaCorrienteEntidadPMes, A58PCConsultaContratanteFechaHora, A36CuentaCorrienteId});
                      pr_default.close(7);
                      dsDefault.SmartCacheProvider.SetUpdated("PCCuentaCorrienteContratante");
@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
                if ( AnyError == 0 )
                {
                   /* No cascading delete specified. */
-                  /* Using cursor T00058 */
+                  /* Using cursor T000510 */
                   pr_default.execute(8, new Object[] {A36CuentaCorrienteId});
                   pr_default.close(8);
                   dsDefault.SmartCacheProvider.SetUpdated("PCCuentaCorrienteContratante");
