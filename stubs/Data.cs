@@ -231,10 +231,10 @@ namespace GeneXus.Data.NTier
                   c.Status = 0;
                }
             }
-            catch ( PostgresException e ) when ( e.SqlState == "23505" || e.SqlState == "55P03" )
+            catch ( PostgresException e ) when ( e.SqlState == PostgresErrorCodes.UniqueViolation || e.SqlState == PostgresErrorCodes.LockNotAvailable )
             {
                c.Rows = null;
-               c.Status = e.SqlState == "23505" ? 1 : 103;
+               c.Status = e.SqlState == PostgresErrorCodes.UniqueViolation ? 1 : 103;
             }
          }
       }
