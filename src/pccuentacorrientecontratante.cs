@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void webExecute( )
       {
-         if ( ! ( initialized != 0 ) )
+         if ( initialized == 0 )
          {
             createObjects();
             initialize();
